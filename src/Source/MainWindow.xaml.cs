@@ -92,8 +92,8 @@ namespace DigiClock
         {
             {
                 var withBlock = this;
-                withBlock.Top = System.Windows.Forms.Screen.PrimaryScreen.WorkingArea.Height - this.Height;
-                withBlock.Left = System.Windows.Forms.Screen.PrimaryScreen.WorkingArea.Width - this.Width;
+                withBlock.Top = System.Windows.SystemParameters.WorkArea.Height - this.Height;
+                withBlock.Left = System.Windows.SystemParameters.WorkArea.Width - this.Width;
             }
 
             dptimer1 = new DispatcherTimer();
@@ -257,7 +257,7 @@ namespace DigiClock
                     if ((!mnuStartup.IsChecked))
                     {
                         mnuStartup.IsChecked = true;
-                        mnuStartup.IsCheckable = true;
+                        mnuStartup.IsCheckable = false;
                         DigiClock.My.MySettingsProperty.Settings.mnuStartup = true;
                         DigiClock.My.MySettingsProperty.Settings.Save();
                         writeToRegistry();
