@@ -90,11 +90,8 @@ namespace DigiClock
 
         private void Window_Loaded(object sender, RoutedEventArgs e)
         {
-            {
-                var withBlock = this;
-                withBlock.Top = System.Windows.SystemParameters.WorkArea.Height - this.Height;
-                withBlock.Left = System.Windows.SystemParameters.WorkArea.Width - this.Width;
-            }
+            Top = System.Windows.SystemParameters.WorkArea.Height - this.Height;
+            Left = System.Windows.SystemParameters.WorkArea.Width - this.Width;
 
             dptimer1 = new DispatcherTimer();
             dptimer1.Tick += dptimer1_tick;
