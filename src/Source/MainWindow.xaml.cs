@@ -122,8 +122,7 @@ namespace DigiClock
             lblAbout.Visibility = System.Windows.Visibility.Visible;
             lblSecond.Visibility = System.Windows.Visibility.Visible;
             var ct = System.DateTime.Now;
-            int i = 0;
-            for (i = 0; i <= 1; i++)
+            for (int i = 0; i <= 1; i++)
             {
                 lblSecond.Content = ct.ToString("tt ");
                 lblTime.Content = ct.ToString("hh:mm:ss ");
