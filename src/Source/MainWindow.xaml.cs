@@ -71,7 +71,7 @@ namespace DigiClock
         {
             RegistryKey registryKey;
             registryKey = Registry.CurrentUser.OpenSubKey("SOFTWARE\\MICROSOFT\\WINDOWS\\CURRENTVERSION\\RUN", true);
-            fileName = "\"" + System.Reflection.Assembly.GetExecutingAssembly().Location.ToString() + "\"";
+            fileName = "\"" + System.Reflection.Assembly.GetExecutingAssembly().Location + "\"";
             registryKey.SetValue("DigiClock.exe", fileName);
             registryKey.Close();
         }
@@ -80,7 +80,7 @@ namespace DigiClock
         {
             RegistryKey registryKey;
             registryKey = Registry.CurrentUser.OpenSubKey("SOFTWARE\\MICROSOFT\\WINDOWS\\CURRENTVERSION\\RUN", true);
-            fileName = "\"" + System.Reflection.Assembly.GetExecutingAssembly().Location.ToString() + "\"";
+            fileName = "\"" + System.Reflection.Assembly.GetExecutingAssembly().Location + "\"";
             if (Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectNotEqual(registryKey.GetValue("DigiClock.exe"), "", false))
             {
                 registryKey.DeleteValue("DigiClock.exe");
